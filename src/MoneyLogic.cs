@@ -1,0 +1,3 @@
+public class MoneyLogic : UnityEngine.MonoBehaviour {
+	public bool disappear;
+}

@@ -1,0 +1,3 @@
+public class VictimBehaviour : UnityEngine.MonoBehaviour {
+	public bool die;
+}
